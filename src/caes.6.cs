@@ -15,7 +15,7 @@ namespace GeneXus.Programs
 		protected override void webExecute( )
 		{
 			initialize( ) ;
-			string[] parms = HttpUtility.UrlDecode( context.HttpContext.Request.Url.Query.TrimStart('?')).Split(',');
+			string[] parms = context.HttpContext.Request.Url.Query.TrimStart('?').Split(',');
 			Gx_mode = ((StringUtil.StrCmp(parms[0], "")==0) ? "UPD" : parms[0]);
 			bool navigate = ( parms.Length < 6 ) || ( StringUtil.StrCmp(cgiGet( "BTN_FIRST"), "") != 0 ) || ( StringUtil.StrCmp(cgiGet( "BTN_LAST"), "") != 0 );
 			if ( navigate )
@@ -32,7 +32,7 @@ namespace GeneXus.Programs
 				A1EmpresaId = (long)(context.localUtil.CToN( parms[1], ",", "."));
 				A141CAERucE = (long)(context.localUtil.CToN( parms[2], ",", "."));
 				A142CAETCFE = (short)(context.localUtil.CToN( parms[3], ",", "."));
-				A143CAESerie = parms[4];
+				A143CAESerie = HttpUtility.UrlDecode( parms[4]);
 				A144CAEDNro = (int)(context.localUtil.CToN( parms[5], ",", "."));
 			}
 			AV7EmpresaId = A1EmpresaId;

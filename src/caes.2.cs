@@ -241,7 +241,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd03112( )
 		{
-			pr_default.close(3);
+			pr_default.close(22);
 		}
 
 		protected void AfterConfirm03112( )
@@ -665,7 +665,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd0339( )
 		{
-			pr_default.close(1);
+			pr_default.close(28);
 		}
 
 		protected void AfterConfirm0339( )

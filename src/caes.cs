@@ -336,6 +336,7 @@ namespace GeneXus.Programs {
 
 		protected  void ScanEnd0318( )
 		{
+			pr_default.close(16);
 		}
 
 		protected  void AfterConfirm0318( )

@@ -64,7 +64,7 @@ namespace GeneXus.Programs
                subGridcaes_caesasignados_Linesclass = subGridcaes_caesasignados_Class+"Odd";
             }
             // Header style forces a white row background.
-            subGridcaes_caesasignados_Backcolor = (int)(0xFFFFFF);
+            subGridcaes_caesasignados_Backcolor = 0xFFFFFF;
          }
          else if ( subGridcaes_caesasignados_Backcolorstyle == 3 )
          {
@@ -72,9 +72,9 @@ namespace GeneXus.Programs
             subGridcaes_caesasignados_Backstyle = 1;
             // Report style alternates by row index. Even rows get colour 0x0 and the "Even" class,
             // odd rows white and the "Odd" class.
-            if ( ((int)((nGXsfl_131_idx) % (2))) == 0 )
+            if ( ( nGXsfl_131_idx % 2 ) == 0 )
             {
-               subGridcaes_caesasignados_Backcolor = (int)(0x0);
+               subGridcaes_caesasignados_Backcolor = 0x0;
                if ( StringUtil.StrCmp(subGridcaes_caesasignados_Class, "") != 0 )
                {
                   subGridcaes_caesasignados_Linesclass = subGridcaes_caesasignados_Class+"Even";
@@ -82,7 +82,7 @@ namespace GeneXus.Programs
             }
             else
             {
-               subGridcaes_caesasignados_Backcolor = (int)(0xFFFFFF);
+               subGridcaes_caesasignados_Backcolor = 0xFFFFFF;
                if ( StringUtil.StrCmp(subGridcaes_caesasignados_Class, "") != 0 )
                {
                   subGridcaes_caesasignados_Linesclass = subGridcaes_caesasignados_Class+"Odd";
@@ -97,31 +97,31 @@ namespace GeneXus.Programs
          StyleString = "";
          ROClassString = ClassString;
          /* Subfile cell */
-         Gridcaes_caesasignadosRow.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {(string)edtCAEEmpresaInstalacionId_Internalname,StringUtil.RTrim( A388CAEEmpresaInstalacionId),"",TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+";gx.evt.onblur(132);\"","","","","",edtCAEEmpresaInstalacionId_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtCAEEmpresaInstalacionId_Enabled,(short)1,(string)"text",(string)"",(short)0,(string)"px",(short)17,(string)"px",(short)200,(short)0,(short)0,(short)131,(short)1,(short)-1,(short)-1,(bool)true,(string)"",(string)"left"});
+         Gridcaes_caesasignadosRow.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtCAEEmpresaInstalacionId_Internalname,StringUtil.RTrim( A388CAEEmpresaInstalacionId),"",TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+";gx.evt.onblur(132);\"","","","","",edtCAEEmpresaInstalacionId_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtCAEEmpresaInstalacionId_Enabled,(short)1,"text","",(short)0,"px",(short)17,"px",(short)200,(short)0,(short)0,(short)131,(short)1,(short)-1,(short)-1,true,"","left"});
          TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_112_" + sGXsfl_131_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 133,'',false,'" + sGXsfl_131_idx + "',131)\"";
          ClassString = "Attribute";
          StyleString = "";
          ROClassString = ClassString;
          /* Subfile cell */
-         Gridcaes_caesasignadosRow.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {(string)edtCAEInstalacionDNumero_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A389CAEInstalacionDNumero), 7, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A389CAEInstalacionDNumero), "ZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.num.valid_integer( this,'.');"+";gx.evt.onblur(133);\"","","","","",edtCAEInstalacionDNumero_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtCAEInstalacionDNumero_Enabled,(short)1,(string)"text",(string)"",(short)0,(string)"px",(short)17,(string)"px",(short)7,(short)0,(short)0,(short)131,(short)1,(short)-1,(short)0,(bool)true,(string)"",(string)"right"});
+         Gridcaes_caesasignadosRow.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtCAEInstalacionDNumero_Internalname,StringUtil.LTrim( StringUtil.NToC( A389CAEInstalacionDNumero, 7, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( A389CAEInstalacionDNumero, "ZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.num.valid_integer( this,'.');"+";gx.evt.onblur(133);\"","","","","",edtCAEInstalacionDNumero_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtCAEInstalacionDNumero_Enabled,(short)1,"text","",(short)0,"px",(short)17,"px",(short)7,(short)0,(short)0,(short)131,(short)1,(short)-1,(short)0,true,"","right"});
          TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_112_" + sGXsfl_131_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 134,'',false,'" + sGXsfl_131_idx + "',131)\"";
          ClassString = "Attribute";
          StyleString = "";
          ROClassString = ClassString;
          /* Subfile cell */
-         Gridcaes_caesasignadosRow.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {(string)edtCAEInstalacionHNumero_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A390CAEInstalacionHNumero), 7, 0, ",", "")),((edtCAEInstalacionHNumero_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A390CAEInstalacionHNumero), "ZZZZZZ9")) : context.localUtil.Format( (decimal)(A390CAEInstalacionHNumero), "ZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.num.valid_integer( this,'.');"+";gx.evt.onblur(134);\"","","","","",edtCAEInstalacionHNumero_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtCAEInstalacionHNumero_Enabled,(short)0,(string)"text",(string)"",(short)0,(string)"px",(short)17,(string)"px",(short)7,(short)0,(short)0,(short)131,(short)1,(short)-1,(short)0,(bool)true,(string)"",(string)"right"});
+         Gridcaes_caesasignadosRow.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtCAEInstalacionHNumero_Internalname,StringUtil.LTrim( StringUtil.NToC( A390CAEInstalacionHNumero, 7, 0, ",", "")),((edtCAEInstalacionHNumero_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A390CAEInstalacionHNumero, "ZZZZZZ9")) : context.localUtil.Format( A390CAEInstalacionHNumero, "ZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.num.valid_integer( this,'.');"+";gx.evt.onblur(134);\"","","","","",edtCAEInstalacionHNumero_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtCAEInstalacionHNumero_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)7,(short)0,(short)0,(short)131,(short)1,(short)-1,(short)0,true,"","right"});
          TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_112_" + sGXsfl_131_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 135,'',false,'" + sGXsfl_131_idx + "',131)\"";
          ClassString = "Attribute";
          StyleString = "";
          ROClassString = ClassString;
          /* Subfile cell */
-         Gridcaes_caesasignadosRow.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {(string)edtCAEInstalacionUAS_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A402CAEInstalacionUAS), 7, 0, ",", "")),((edtCAEInstalacionUAS_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A402CAEInstalacionUAS), "ZZZZZZ9")) : context.localUtil.Format( (decimal)(A402CAEInstalacionUAS), "ZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.num.valid_integer( this,'.');"+";gx.evt.onblur(135);\"","","","","",edtCAEInstalacionUAS_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtCAEInstalacionUAS_Enabled,(short)0,(string)"text",(string)"",(short)0,(string)"px",(short)17,(string)"px",(short)7,(short)0,(short)0,(short)131,(short)1,(short)-1,(short)0,(bool)true,(string)"",(string)"right"});
+         Gridcaes_caesasignadosRow.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtCAEInstalacionUAS_Internalname,StringUtil.LTrim( StringUtil.NToC( A402CAEInstalacionUAS, 7, 0, ",", "")),((edtCAEInstalacionUAS_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A402CAEInstalacionUAS, "ZZZZZZ9")) : context.localUtil.Format( A402CAEInstalacionUAS, "ZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.num.valid_integer( this,'.');"+";gx.evt.onblur(135);\"","","","","",edtCAEInstalacionUAS_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtCAEInstalacionUAS_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)7,(short)0,(short)0,(short)131,(short)1,(short)-1,(short)0,true,"","right"});
          TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_112_" + sGXsfl_131_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 136,'',false,'" + sGXsfl_131_idx + "',131)\"";
          ClassString = "Attribute";
          StyleString = "";
          // The checkbox posts "true" when checked and "false" otherwise, which StrToBool reads
          // back in ReadRow03112.
-         Gridcaes_caesasignadosRow.AddColumnProperties("checkbox", 1, this.isAjaxCallMode( ), new Object[] {(string)chkCAEInstalacionSincronizado_Internalname,StringUtil.BoolToStr( A412CAEInstalacionSincronizado),"",(short)-1,(int)chkCAEInstalacionSincronizado.Enabled,(string)"true",(string)"",(string)StyleString,(string)ClassString,TempTags+" onclick=\"gx.fn.checkboxClick(136, this, 'true', 'false');gx.evt.onchange(this);\" "+" onblur=\""+";gx.evt.onblur(136);\""});
+         Gridcaes_caesasignadosRow.AddColumnProperties("checkbox", 1, this.isAjaxCallMode( ), new Object[] {chkCAEInstalacionSincronizado_Internalname,StringUtil.BoolToStr( A412CAEInstalacionSincronizado),"",(short)-1,chkCAEInstalacionSincronizado.Enabled,"true","",StyleString,ClassString,TempTags+" onclick=\"gx.fn.checkboxClick(136, this, 'true', 'false');gx.evt.onchange(this);\" "+" onblur=\""+";gx.evt.onblur(136);\""});
          // Hidden fields written between this call and the call with null are attached to this row
          // in AJAX responses.
          context.httpAjaxContext.ajax_sending_grid_row(Gridcaes_caesasignadosRow);
@@ -130,39 +130,39 @@ namespace GeneXus.Programs
          GXCCtl = "Z388CAEEmpresaInstalacionId_" + sGXsfl_131_idx;
          GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.RTrim( Z388CAEEmpresaInstalacionId));
          GXCCtl = "Z389CAEInstalacionDNumero_" + sGXsfl_131_idx;
-         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z389CAEInstalacionDNumero), 7, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( Z389CAEInstalacionDNumero, 7, 0, ",", "")));
          GXCCtl = "Z390CAEInstalacionHNumero_" + sGXsfl_131_idx;
-         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z390CAEInstalacionHNumero), 7, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( Z390CAEInstalacionHNumero, 7, 0, ",", "")));
          GXCCtl = "Z402CAEInstalacionUAS_" + sGXsfl_131_idx;
-         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z402CAEInstalacionUAS), 7, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( Z402CAEInstalacionUAS, 7, 0, ",", "")));
          GXCCtl = "Z412CAEInstalacionSincronizado_" + sGXsfl_131_idx;
          GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.BoolToStr( Z412CAEInstalacionSincronizado));
          // The row state flags go out with the row so they survive the round trip.
          GXCCtl = "nRcdDeleted_112_" + sGXsfl_131_idx;
-         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_112), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( nRcdDeleted_112, 4, 0, ",", "")));
          GXCCtl = "nRcdExists_112_" + sGXsfl_131_idx;
-         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_112), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( nRcdExists_112, 4, 0, ",", "")));
          GXCCtl = "nIsMod_112_" + sGXsfl_131_idx;
-         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_112), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( nIsMod_112, 4, 0, ",", "")));
          // The page variables are repeated for each row under the row suffix.
          GXCCtl = "vMODE_" + sGXsfl_131_idx;
          GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.RTrim( Gx_mode));
          GXCCtl = "vEMPRESAID_" + sGXsfl_131_idx;
-         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV7EmpresaId), 18, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( AV7EmpresaId, 18, 0, ",", "")));
          GXCCtl = "vCAERUCE_" + sGXsfl_131_idx;
-         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV8CAERucE), 12, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( AV8CAERucE, 12, 0, ",", "")));
          GXCCtl = "vCAETCFE_" + sGXsfl_131_idx;
-         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV9CAETCFE), 3, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( AV9CAETCFE, 3, 0, ",", "")));
          GXCCtl = "vCAESERIE_" + sGXsfl_131_idx;
          GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.RTrim( AV10CAESerie));
          GXCCtl = "vCAEDNRO_" + sGXsfl_131_idx;
-         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV11CAEDNro), 7, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( AV11CAEDNro, 7, 0, ",", "")));
          // The enabled state of each cell is posted back so ReadRow03112 can restore it.
-         GxWebStd.gx_hidden_field( context, "CAEEMPRESAINSTALACIONID_"+sGXsfl_131_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCAEEmpresaInstalacionId_Enabled), 5, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "CAEINSTALACIONDNUMERO_"+sGXsfl_131_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCAEInstalacionDNumero_Enabled), 5, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "CAEINSTALACIONHNUMERO_"+sGXsfl_131_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCAEInstalacionHNumero_Enabled), 5, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "CAEINSTALACIONUAS_"+sGXsfl_131_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCAEInstalacionUAS_Enabled), 5, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "CAEINSTALACIONSINCRONIZADO_"+sGXsfl_131_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(chkCAEInstalacionSincronizado.Enabled), 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "CAEEMPRESAINSTALACIONID_"+sGXsfl_131_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtCAEEmpresaInstalacionId_Enabled, 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "CAEINSTALACIONDNUMERO_"+sGXsfl_131_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtCAEInstalacionDNumero_Enabled, 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "CAEINSTALACIONHNUMERO_"+sGXsfl_131_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtCAEInstalacionHNumero_Enabled, 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "CAEINSTALACIONUAS_"+sGXsfl_131_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtCAEInstalacionUAS_Enabled, 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "CAEINSTALACIONSINCRONIZADO_"+sGXsfl_131_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( chkCAEInstalacionSincronizado.Enabled, 5, 0, ".", "")));
          // Passing null ends the row context, so later hidden fields are not tied to this row.
          context.httpAjaxContext.ajax_sending_grid_row(null);
          // The row is added to the container only after all of its cells and hidden fields are
@@ -180,7 +180,7 @@ namespace GeneXus.Programs
          // The index is advanced before use, so the first row read is 1. The suffix is zero-padded
          // to four digits, e.g. row 7 gives "0007", matching the names written on render.
          nGXsfl_131_idx = (short)(nGXsfl_131_idx+1);
-         sGXsfl_131_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_131_idx), 4, 0), 4, "0");
+         sGXsfl_131_idx = StringUtil.PadL( StringUtil.LTrimStr( nGXsfl_131_idx, 4, 0), 4, "0");
          edtCAEEmpresaInstalacionId_Internalname = "CAEEMPRESAINSTALACIONID_"+sGXsfl_131_idx;
          edtCAEInstalacionDNumero_Internalname = "CAEINSTALACIONDNUMERO_"+sGXsfl_131_idx;
          edtCAEInstalacionHNumero_Internalname = "CAEINSTALACIONHNUMERO_"+sGXsfl_131_idx;
@@ -197,7 +197,7 @@ namespace GeneXus.Programs
          // The accepted range 0 to 9999999 matches the seven-digit picture ZZZZZZ9 used on render.
          // An out-of-range value queues the bad-number message, moves focus to the cell, flags the
          // error and stores 0 instead of the typed value.
-         if ( ( context.localUtil.CToN( cgiGet( edtCAEInstalacionDNumero_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtCAEInstalacionDNumero_Internalname), ",", ".") > Convert.ToDecimal( 9999999 )) )
+         if ( ( context.localUtil.CToN( cgiGet( edtCAEInstalacionDNumero_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtCAEInstalacionDNumero_Internalname), ",", ".") > 9999999) )
          {
             GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CAEINSTALACIONDNUMERO");
             AnyError = 1;
@@ -211,7 +211,7 @@ namespace GeneXus.Programs
             A389CAEInstalacionDNumero = (int)(context.localUtil.CToN( cgiGet( edtCAEInstalacionDNumero_Internalname), ",", "."));
          }
          // Same 0 to 9999999 check as the from number, with its own message target and focus.
-         if ( ( context.localUtil.CToN( cgiGet( edtCAEInstalacionHNumero_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtCAEInstalacionHNumero_Internalname), ",", ".") > Convert.ToDecimal( 9999999 )) )
+         if ( ( context.localUtil.CToN( cgiGet( edtCAEInstalacionHNumero_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtCAEInstalacionHNumero_Internalname), ",", ".") > 9999999) )
          {
             GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CAEINSTALACIONHNUMERO");
             AnyError = 1;
@@ -225,7 +225,7 @@ namespace GeneXus.Programs
             A390CAEInstalacionHNumero = (int)(context.localUtil.CToN( cgiGet( edtCAEInstalacionHNumero_Internalname), ",", "."));
          }
          // Same 0 to 9999999 check for the numbers still available.
-         if ( ( context.localUtil.CToN( cgiGet( edtCAEInstalacionUAS_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtCAEInstalacionUAS_Internalname), ",", ".") > Convert.ToDecimal( 9999999 )) )
+         if ( ( context.localUtil.CToN( cgiGet( edtCAEInstalacionUAS_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtCAEInstalacionUAS_Internalname), ",", ".") > 9999999) )
          {
             GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CAEINSTALACIONUAS");
             AnyError = 1;
@@ -241,7 +241,7 @@ namespace GeneXus.Programs
          // An unchecked box ends with the null indicator set, so false is kept as null.
          A412CAEInstalacionSincronizado = StringUtil.StrToBool( cgiGet( chkCAEInstalacionSincronizado_Internalname));
          n412CAEInstalacionSincronizado = false;
-         n412CAEInstalacionSincronizado = (bool)(((A412CAEInstalacionSincronizado)==false));
+         n412CAEInstalacionSincronizado = !A412CAEInstalacionSincronizado;
          // The Z values are the ones sent when the row was rendered. They are read back so current
          // and original values can be compared to detect changes.
          GXCCtl = "Z388CAEEmpresaInstalacionId_" + sGXsfl_131_idx;
@@ -256,7 +256,7 @@ namespace GeneXus.Programs
          Z412CAEInstalacionSincronizado = StringUtil.StrToBool( cgiGet( GXCCtl));
          // The null indicator is recomputed from the current checkbox value, not from the original
          // one just read.
-         n412CAEInstalacionSincronizado = (bool)(((A412CAEInstalacionSincronizado)==false));
+         n412CAEInstalacionSincronizado = !A412CAEInstalacionSincronizado;
          // The deleted, exists and modified flags carry the row state between requests. nIsMod is
          // set to 1 on the client when any cell changes.
          GXCCtl = "nRcdDeleted_112_" + sGXsfl_131_idx;
@@ -287,7 +287,7 @@ namespace GeneXus.Programs
       protected void AddRow0339( )
       {
          nGXsfl_143_idx = (short)(nGXsfl_143_idx+1);
-         sGXsfl_143_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_143_idx), 4, 0), 4, "0");
+         sGXsfl_143_idx = StringUtil.PadL( StringUtil.LTrimStr( nGXsfl_143_idx, 4, 0), 4, "0");
          edtCAEUtilizadoFecha_Internalname = "CAEUTILIZADOFECHA_"+sGXsfl_143_idx;
          edtCAEUtilizadoNro_Internalname = "CAEUTILIZADONRO_"+sGXsfl_143_idx;
          edtCAEUtilizadoEstado_Internalname = "CAEUTILIZADOESTADO_"+sGXsfl_143_idx;

@@ -98,7 +98,7 @@ namespace GeneXus.Programs
 			while ( nGXsfl_131_idx < nRC_Gridcaes_caesasignados )
 			{
 				nGXsfl_131_idx = (short)(nGXsfl_131_idx+1);
-				sGXsfl_131_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_131_idx), 4, 0), 4, "0");
+				sGXsfl_131_idx = StringUtil.PadL( StringUtil.LTrimStr( nGXsfl_131_idx, 4, 0), 4, "0");
 				ChangePostValue( "Z388CAEEmpresaInstalacionId_"+sGXsfl_131_idx, cgiGet( "ZT_Z388CAEEmpresaInstalacionId_"+sGXsfl_131_idx)) ;
 				ChangePostValue( "Z389CAEInstalacionDNumero_"+sGXsfl_131_idx, cgiGet( "ZT_Z389CAEInstalacionDNumero_"+sGXsfl_131_idx)) ;
 				ChangePostValue( "Z390CAEInstalacionHNumero_"+sGXsfl_131_idx, cgiGet( "ZT_Z390CAEInstalacionHNumero_"+sGXsfl_131_idx)) ;
@@ -109,7 +109,7 @@ namespace GeneXus.Programs
 			while ( nGXsfl_143_idx < nRC_Gridcaes_caesutilizados )
 			{
 				nGXsfl_143_idx = (short)(nGXsfl_143_idx+1);
-				sGXsfl_143_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_143_idx), 4, 0), 4, "0");
+				sGXsfl_143_idx = StringUtil.PadL( StringUtil.LTrimStr( nGXsfl_143_idx, 4, 0), 4, "0");
 				ChangePostValue( "Z151CAEUtilizadoFecha_"+sGXsfl_143_idx, cgiGet( "ZT_Z151CAEUtilizadoFecha_"+sGXsfl_143_idx)) ;
 				ChangePostValue( "Z152CAEUtilizadoNro_"+sGXsfl_143_idx, cgiGet( "ZT_Z152CAEUtilizadoNro_"+sGXsfl_143_idx)) ;
 				ChangePostValue( "Z153CAEUtilizadoEstado_"+sGXsfl_143_idx, cgiGet( "ZT_Z153CAEUtilizadoEstado_"+sGXsfl_143_idx)) ;

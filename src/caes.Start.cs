@@ -125,7 +125,7 @@ namespace GeneXus.Programs
 				}
 			}
 			context.WriteHtmlText( Gridcaes_caesasignadosContainer.ToHtml( )) ;
-			GxWebStd.gx_hidden_field( context, "nRC_GXsfl_131", StringUtil.LTrimStr( (decimal)(nGXsfl_131_idx), 4, 0));
+			GxWebStd.gx_hidden_field( context, "nRC_GXsfl_131", StringUtil.LTrimStr( nGXsfl_131_idx, 4, 0));
 		}
 
 		protected void Draw0339( bool posted )
@@ -168,7 +168,7 @@ namespace GeneXus.Programs
 				}
 			}
 			context.WriteHtmlText( Gridcaes_caesutilizadosContainer.ToHtml( )) ;
-			GxWebStd.gx_hidden_field( context, "nRC_GXsfl_143", StringUtil.LTrimStr( (decimal)(nGXsfl_143_idx), 4, 0));
+			GxWebStd.gx_hidden_field( context, "nRC_GXsfl_143", StringUtil.LTrimStr( nGXsfl_143_idx, 4, 0));
 		}
 	}
 }

@@ -58,7 +58,7 @@ namespace GeneXus.Programs {
 				{
 					subGridcaes_caesutilizados_Linesclass = subGridcaes_caesutilizados_Class+"Odd";
 				}
-				subGridcaes_caesutilizados_Backcolor = (int)(0xFFFFFF);
+				subGridcaes_caesutilizados_Backcolor = 0xFFFFFF;
 			}
 			else if ( subGridcaes_caesutilizados_Backcolorstyle == 3 )
 			{
@@ -67,7 +67,7 @@ namespace GeneXus.Programs {
 				// follow the grid index.
 				if ( ( nGXsfl_143_idx % 2 ) == 0 )
 				{
-					subGridcaes_caesutilizados_Backcolor = (int)(0x0);
+					subGridcaes_caesutilizados_Backcolor = 0x0;
 					if ( StringUtil.StrCmp(subGridcaes_caesutilizados_Class, "") != 0 )
 					{
 						subGridcaes_caesutilizados_Linesclass = subGridcaes_caesutilizados_Class+"Even";
@@ -75,7 +75,7 @@ namespace GeneXus.Programs {
 				}
 				else
 				{
-					subGridcaes_caesutilizados_Backcolor = (int)(0xFFFFFF);
+					subGridcaes_caesutilizados_Backcolor = 0xFFFFFF;
 					if ( StringUtil.StrCmp(subGridcaes_caesutilizados_Class, "") != 0 )
 					{
 						subGridcaes_caesutilizados_Linesclass = subGridcaes_caesutilizados_Class+"Odd";
@@ -89,7 +89,7 @@ namespace GeneXus.Programs {
 			ClassString = "Attribute";
 			StyleString = "";
 			ROClassString = ClassString;
-			Gridcaes_caesutilizadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCAEUtilizadoFecha_Internalname,context.localUtil.Format(A151CAEUtilizadoFecha, "99/99/99"),context.localUtil.Format( A151CAEUtilizadoFecha, "99/99/99"),(string)(TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.date.valid_date(this, 8,'DMY',0,24,'spa',false,0);;gx.evt.onblur(144);\""),(string)(""),(string)(""),(string)(""),(string)(""),(string)(""),(string)(edtCAEUtilizadoFecha_Jsonclick),(short)(0),(string)(ClassString),(string)(StyleString),(string)(ROClassString),(short)(-1),(int)(edtCAEUtilizadoFecha_Enabled),(short)(1),(string)("text"),(string)(""),(short)(0),(string)("px"),(short)(17),(string)("px"),(short)(8),(short)(0),(short)(0),(short)(143),(short)(1),(short)(-1),(short)(0),(bool)(true),(string)(""),(string)("right")});
+			Gridcaes_caesutilizadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtCAEUtilizadoFecha_Internalname,context.localUtil.Format(A151CAEUtilizadoFecha, "99/99/99"),context.localUtil.Format( A151CAEUtilizadoFecha, "99/99/99"),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.date.valid_date(this, 8,'DMY',0,24,'spa',false,0);;gx.evt.onblur(144);\"","","","","","",edtCAEUtilizadoFecha_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtCAEUtilizadoFecha_Enabled,(short)1,"text","",(short)0,"px",(short)17,"px",(short)8,(short)0,(short)0,(short)143,(short)1,(short)-1,(short)0,true,"","right"});
 			TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_39_" + sGXsfl_143_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 145,'',false,'" + sGXsfl_143_idx + "',143)\"";
 			/* Subfile cell */
 			ClassString = "Attribute";
@@ -97,24 +97,24 @@ namespace GeneXus.Programs {
 			ROClassString = ClassString;
 			// The number goes out twice: raw (7 digits, no thousands separator) for the value and
 			// formatted with "ZZZZZZ9" for display.
-			Gridcaes_caesutilizadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCAEUtilizadoNro_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A152CAEUtilizadoNro), 7, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A152CAEUtilizadoNro), "ZZZZZZ9")),(string)(TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(145);\""),(string)(""),(string)(""),(string)(""),(string)(""),(string)(""),(string)(edtCAEUtilizadoNro_Jsonclick),(short)(0),(string)(ClassString),(string)(StyleString),(string)(ROClassString),(short)(-1),(int)(edtCAEUtilizadoNro_Enabled),(short)(1),(string)("text"),(string)(""),(short)(0),(string)("px"),(short)(17),(string)("px"),(short)(7),(short)(0),(short)(0),(short)(143),(short)(1),(short)(-1),(short)(0),(bool)(true),(string)(""),(string)("right")});
+			Gridcaes_caesutilizadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtCAEUtilizadoNro_Internalname,StringUtil.LTrim( StringUtil.NToC( A152CAEUtilizadoNro, 7, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( A152CAEUtilizadoNro, "ZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(145);\"","","","","","",edtCAEUtilizadoNro_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtCAEUtilizadoNro_Enabled,(short)1,"text","",(short)0,"px",(short)17,"px",(short)7,(short)0,(short)0,(short)143,(short)1,(short)-1,(short)0,true,"","right"});
 			TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_39_" + sGXsfl_143_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 146,'',false,'" + sGXsfl_143_idx + "',143)\"";
 			/* Subfile cell */
 			ClassString = "Attribute";
 			StyleString = "";
 			ROClassString = ClassString;
-			Gridcaes_caesutilizadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCAEUtilizadoEstado_Internalname,StringUtil.RTrim( A153CAEUtilizadoEstado),(string)(""),(string)(TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\";gx.evt.onblur(146);\""),(string)(""),(string)(""),(string)(""),(string)(""),(string)(""),(string)(edtCAEUtilizadoEstado_Jsonclick),(short)(0),(string)(ClassString),(string)(StyleString),(string)(ROClassString),(short)(-1),(int)(edtCAEUtilizadoEstado_Enabled),(short)(0),(string)("text"),(string)(""),(short)(0),(string)("px"),(short)(17),(string)("px"),(short)(1),(short)(0),(short)(0),(short)(143),(short)(1),(short)(-1),(short)(-1),(bool)(true),(string)(""),(string)("left")});
+			Gridcaes_caesutilizadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtCAEUtilizadoEstado_Internalname,StringUtil.RTrim( A153CAEUtilizadoEstado),"",TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\";gx.evt.onblur(146);\"","","","","","",edtCAEUtilizadoEstado_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtCAEUtilizadoEstado_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)143,(short)1,(short)-1,(short)-1,true,"","left"});
 			TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_39_" + sGXsfl_143_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 147,'',false,'" + sGXsfl_143_idx + "',143)\"";
 			/* Subfile cell */
 			ClassString = "Attribute";
 			StyleString = "";
-			Gridcaes_caesutilizadosRow.AddColumnProperties("checkbox", 1, isAjaxCallMode( ), new Object[] {(string)chkCAEUtilizadoSincronizado_Internalname,StringUtil.BoolToStr( A413CAEUtilizadoSincronizado),(string)"",(short)(-1),chkCAEUtilizadoSincronizado.Enabled,(string)"true",(string)"",(string)StyleString,(string)ClassString,(string)(TempTags+" onclick=\"gx.fn.checkboxClick(147, this, 'true', 'false');gx.evt.onchange(this);\" "+" onblur=\";gx.evt.onblur(147);\"")});
+			Gridcaes_caesutilizadosRow.AddColumnProperties("checkbox", 1, isAjaxCallMode( ), new Object[] {chkCAEUtilizadoSincronizado_Internalname,StringUtil.BoolToStr( A413CAEUtilizadoSincronizado),"",(short)-1,chkCAEUtilizadoSincronizado.Enabled,"true","",StyleString,ClassString,TempTags+" onclick=\"gx.fn.checkboxClick(147, this, 'true', 'false');gx.evt.onchange(this);\" "+" onblur=\";gx.evt.onblur(147);\""});
 			TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_39_" + sGXsfl_143_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 148,'',false,'" + sGXsfl_143_idx + "',143)\"";
 			/* Subfile cell */
 			ClassString = "Attribute";
 			StyleString = "";
 			ROClassString = ClassString;
-			Gridcaes_caesutilizadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCAEUtilizadoTerminal_Internalname,StringUtil.RTrim( A541CAEUtilizadoTerminal),(string)(""),(string)(TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\";gx.evt.onblur(148);\""),(string)(""),(string)(""),(string)(""),(string)(""),(string)(""),(string)(edtCAEUtilizadoTerminal_Jsonclick),(short)(0),(string)(ClassString),(string)(StyleString),(string)(ROClassString),(short)(-1),(int)(edtCAEUtilizadoTerminal_Enabled),(short)(0),(string)("text"),(string)(""),(short)(0),(string)("px"),(short)(17),(string)("px"),(short)(40),(short)(0),(short)(0),(short)(143),(short)(1),(short)(-1),(short)(-1),(bool)(true),(string)(""),(string)("left")});
+			Gridcaes_caesutilizadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtCAEUtilizadoTerminal_Internalname,StringUtil.RTrim( A541CAEUtilizadoTerminal),"",TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\";gx.evt.onblur(148);\"","","","","","",edtCAEUtilizadoTerminal_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtCAEUtilizadoTerminal_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)40,(short)0,(short)0,(short)143,(short)1,(short)-1,(short)-1,true,"","left"});
 			// Hidden fields written between this call and the matching null call belong to this
 			// row in an Ajax response.
 			context.httpAjaxContext.ajax_sending_grid_row(Gridcaes_caesutilizadosRow);
@@ -123,7 +123,7 @@ namespace GeneXus.Programs {
 			// edit cell's "99/99/99" display.
 			GxWebStd.gx_hidden_field( context, GXCCtl, context.localUtil.DToC( Z151CAEUtilizadoFecha, 0, "/"));
 			GXCCtl = "Z152CAEUtilizadoNro_" + sGXsfl_143_idx;
-			GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z152CAEUtilizadoNro), 7, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( Z152CAEUtilizadoNro, 7, 0, ",", "")));
 			GXCCtl = "Z153CAEUtilizadoEstado_" + sGXsfl_143_idx;
 			GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.RTrim( Z153CAEUtilizadoEstado));
 			GXCCtl = "Z413CAEUtilizadoSincronizado_" + sGXsfl_143_idx;
@@ -131,30 +131,30 @@ namespace GeneXus.Programs {
 			GXCCtl = "Z541CAEUtilizadoTerminal_" + sGXsfl_143_idx;
 			GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.RTrim( Z541CAEUtilizadoTerminal));
 			GXCCtl = "nRcdDeleted_39_" + sGXsfl_143_idx;
-			GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_39), 4, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( nRcdDeleted_39, 4, 0, ",", "")));
 			GXCCtl = "nRcdExists_39_" + sGXsfl_143_idx;
-			GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_39), 4, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( nRcdExists_39, 4, 0, ",", "")));
 			GXCCtl = "nIsMod_39_" + sGXsfl_143_idx;
-			GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_39), 4, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( nIsMod_39, 4, 0, ",", "")));
 			GXCCtl = "vMODE_" + sGXsfl_143_idx;
 			GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.RTrim( Gx_mode));
 			GXCCtl = "vEMPRESAID_" + sGXsfl_143_idx;
-			GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV7EmpresaId), 18, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( AV7EmpresaId, 18, 0, ",", "")));
 			GXCCtl = "vCAERUCE_" + sGXsfl_143_idx;
-			GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV8CAERucE), 12, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( AV8CAERucE, 12, 0, ",", "")));
 			GXCCtl = "vCAETCFE_" + sGXsfl_143_idx;
-			GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV9CAETCFE), 3, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( AV9CAETCFE, 3, 0, ",", "")));
 			GXCCtl = "vCAESERIE_" + sGXsfl_143_idx;
 			GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.RTrim( AV10CAESerie));
 			GXCCtl = "vCAEDNRO_" + sGXsfl_143_idx;
-			GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV11CAEDNro), 7, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( AV11CAEDNro, 7, 0, ",", "")));
 			// These names must match the keys ReadRow0339 reads, for example
 			// "CAEUTILIZADOFECHA_0003Enabled".
-			GxWebStd.gx_hidden_field( context, "CAEUTILIZADOFECHA_"+sGXsfl_143_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCAEUtilizadoFecha_Enabled), 5, 0, ".", "")));
-			GxWebStd.gx_hidden_field( context, "CAEUTILIZADONRO_"+sGXsfl_143_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCAEUtilizadoNro_Enabled), 5, 0, ".", "")));
-			GxWebStd.gx_hidden_field( context, "CAEUTILIZADOESTADO_"+sGXsfl_143_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCAEUtilizadoEstado_Enabled), 5, 0, ".", "")));
-			GxWebStd.gx_hidden_field( context, "CAEUTILIZADOSINCRONIZADO_"+sGXsfl_143_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(chkCAEUtilizadoSincronizado.Enabled), 5, 0, ".", "")));
-			GxWebStd.gx_hidden_field( context, "CAEUTILIZADOTERMINAL_"+sGXsfl_143_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCAEUtilizadoTerminal_Enabled), 5, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "CAEUTILIZADOFECHA_"+sGXsfl_143_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtCAEUtilizadoFecha_Enabled, 5, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "CAEUTILIZADONRO_"+sGXsfl_143_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtCAEUtilizadoNro_Enabled, 5, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "CAEUTILIZADOESTADO_"+sGXsfl_143_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtCAEUtilizadoEstado_Enabled, 5, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "CAEUTILIZADOSINCRONIZADO_"+sGXsfl_143_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( chkCAEUtilizadoSincronizado.Enabled, 5, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "CAEUTILIZADOTERMINAL_"+sGXsfl_143_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtCAEUtilizadoTerminal_Enabled, 5, 0, ".", "")));
 			context.httpAjaxContext.ajax_sending_grid_row(null);
 			// The row is added only after all its cells and hidden fields are written.
 			Gridcaes_caesutilizadosContainer.AddRow(Gridcaes_caesutilizadosRow);
@@ -170,7 +170,7 @@ namespace GeneXus.Programs {
 			// Advances the row counter first; the suffix is the index padded to four digits, so
 			// row 7 reads fields ending in "_0007".
 			nGXsfl_143_idx = (short)(nGXsfl_143_idx+1);
-			sGXsfl_143_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_143_idx), 4, 0), 4, "0");
+			sGXsfl_143_idx = StringUtil.PadL( StringUtil.LTrimStr( nGXsfl_143_idx, 4, 0), 4, "0");
 			edtCAEUtilizadoFecha_Internalname = "CAEUTILIZADOFECHA_"+sGXsfl_143_idx;
 			edtCAEUtilizadoNro_Internalname = "CAEUTILIZADONRO_"+sGXsfl_143_idx;
 			edtCAEUtilizadoEstado_Internalname = "CAEUTILIZADOESTADO_"+sGXsfl_143_idx;
@@ -203,7 +203,7 @@ namespace GeneXus.Programs {
 			// Numbers outside 0..9999999 are rejected because the column holds at most 7 digits
 			// (the picture is "ZZZZZZ9"); the value becomes 0 and an error is raised instead of
 			// truncating.
-			if ( ( context.localUtil.CToN( cgiGet( edtCAEUtilizadoNro_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtCAEUtilizadoNro_Internalname), ",", ".") > Convert.ToDecimal( 9999999 )) )
+			if ( ( context.localUtil.CToN( cgiGet( edtCAEUtilizadoNro_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtCAEUtilizadoNro_Internalname), ",", ".") > 9999999) )
 			{
 				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CAEUTILIZADONRO");
 				AnyError = 1;

@@ -100,27 +100,27 @@ namespace GeneXus.Programs {
 				// row's state after an error. Numbers are written with 7 digits and the flags with
 				// 4.
 				ChangePostValue( edtCAEEmpresaInstalacionId_Internalname, StringUtil.RTrim( A388CAEEmpresaInstalacionId)) ;
-				ChangePostValue( edtCAEInstalacionDNumero_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A389CAEInstalacionDNumero), 7, 0, ",", ""))) ;
-				ChangePostValue( edtCAEInstalacionHNumero_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A390CAEInstalacionHNumero), 7, 0, ",", ""))) ;
-				ChangePostValue( edtCAEInstalacionUAS_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A402CAEInstalacionUAS), 7, 0, ",", ""))) ;
+				ChangePostValue( edtCAEInstalacionDNumero_Internalname, StringUtil.LTrim( StringUtil.NToC( A389CAEInstalacionDNumero, 7, 0, ",", ""))) ;
+				ChangePostValue( edtCAEInstalacionHNumero_Internalname, StringUtil.LTrim( StringUtil.NToC( A390CAEInstalacionHNumero, 7, 0, ",", ""))) ;
+				ChangePostValue( edtCAEInstalacionUAS_Internalname, StringUtil.LTrim( StringUtil.NToC( A402CAEInstalacionUAS, 7, 0, ",", ""))) ;
 				ChangePostValue( chkCAEInstalacionSincronizado_Internalname, StringUtil.BoolToStr( A412CAEInstalacionSincronizado)) ;
 				ChangePostValue( "ZT_Z388CAEEmpresaInstalacionId_"+sGXsfl_131_idx, StringUtil.RTrim( Z388CAEEmpresaInstalacionId)) ;
-				ChangePostValue( "ZT_Z389CAEInstalacionDNumero_"+sGXsfl_131_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z389CAEInstalacionDNumero), 7, 0, ",", ""))) ;
-				ChangePostValue( "ZT_Z390CAEInstalacionHNumero_"+sGXsfl_131_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z390CAEInstalacionHNumero), 7, 0, ",", ""))) ;
-				ChangePostValue( "ZT_Z402CAEInstalacionUAS_"+sGXsfl_131_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z402CAEInstalacionUAS), 7, 0, ",", ""))) ;
+				ChangePostValue( "ZT_Z389CAEInstalacionDNumero_"+sGXsfl_131_idx, StringUtil.LTrim( StringUtil.NToC( Z389CAEInstalacionDNumero, 7, 0, ",", ""))) ;
+				ChangePostValue( "ZT_Z390CAEInstalacionHNumero_"+sGXsfl_131_idx, StringUtil.LTrim( StringUtil.NToC( Z390CAEInstalacionHNumero, 7, 0, ",", ""))) ;
+				ChangePostValue( "ZT_Z402CAEInstalacionUAS_"+sGXsfl_131_idx, StringUtil.LTrim( StringUtil.NToC( Z402CAEInstalacionUAS, 7, 0, ",", ""))) ;
 				ChangePostValue( "ZT_Z412CAEInstalacionSincronizado_"+sGXsfl_131_idx, StringUtil.BoolToStr( Z412CAEInstalacionSincronizado)) ;
-				ChangePostValue( "nRcdDeleted_112_"+sGXsfl_131_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_112), 4, 0, ",", ""))) ;
-				ChangePostValue( "nRcdExists_112_"+sGXsfl_131_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_112), 4, 0, ",", ""))) ;
-				ChangePostValue( "nIsMod_112_"+sGXsfl_131_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_112), 4, 0, ",", ""))) ;
+				ChangePostValue( "nRcdDeleted_112_"+sGXsfl_131_idx, StringUtil.LTrim( StringUtil.NToC( nRcdDeleted_112, 4, 0, ",", ""))) ;
+				ChangePostValue( "nRcdExists_112_"+sGXsfl_131_idx, StringUtil.LTrim( StringUtil.NToC( nRcdExists_112, 4, 0, ",", ""))) ;
+				ChangePostValue( "nIsMod_112_"+sGXsfl_131_idx, StringUtil.LTrim( StringUtil.NToC( nIsMod_112, 4, 0, ",", ""))) ;
 				// Enabled states are posted only for edited rows; they reflect the mode left by
 				// the last insert, update or delete.
 				if ( nIsMod_112 != 0 )
 				{
-					ChangePostValue( "CAEEMPRESAINSTALACIONID_"+sGXsfl_131_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCAEEmpresaInstalacionId_Enabled), 5, 0, ".", ""))) ;
-					ChangePostValue( "CAEINSTALACIONDNUMERO_"+sGXsfl_131_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCAEInstalacionDNumero_Enabled), 5, 0, ".", ""))) ;
-					ChangePostValue( "CAEINSTALACIONHNUMERO_"+sGXsfl_131_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCAEInstalacionHNumero_Enabled), 5, 0, ".", ""))) ;
-					ChangePostValue( "CAEINSTALACIONUAS_"+sGXsfl_131_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCAEInstalacionUAS_Enabled), 5, 0, ".", ""))) ;
-					ChangePostValue( "CAEINSTALACIONSINCRONIZADO_"+sGXsfl_131_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(chkCAEInstalacionSincronizado.Enabled), 5, 0, ".", ""))) ;
+					ChangePostValue( "CAEEMPRESAINSTALACIONID_"+sGXsfl_131_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtCAEEmpresaInstalacionId_Enabled, 5, 0, ".", ""))) ;
+					ChangePostValue( "CAEINSTALACIONDNUMERO_"+sGXsfl_131_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtCAEInstalacionDNumero_Enabled, 5, 0, ".", ""))) ;
+					ChangePostValue( "CAEINSTALACIONHNUMERO_"+sGXsfl_131_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtCAEInstalacionHNumero_Enabled, 5, 0, ".", ""))) ;
+					ChangePostValue( "CAEINSTALACIONUAS_"+sGXsfl_131_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtCAEInstalacionUAS_Enabled, 5, 0, ".", ""))) ;
+					ChangePostValue( "CAEINSTALACIONSINCRONIZADO_"+sGXsfl_131_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( chkCAEInstalacionSincronizado.Enabled, 5, 0, ".", ""))) ;
 				}
 			}
 			// Resets the row buffers and flags so the next grid, or the next request, does not
@@ -190,25 +190,25 @@ namespace GeneXus.Programs {
 				// The date is posted in the two-digit-year "99/99/99" display format, while the
 				// original value uses DToC so it can be compared on the next post.
 				ChangePostValue( edtCAEUtilizadoFecha_Internalname, context.localUtil.Format(A151CAEUtilizadoFecha, "99/99/99")) ;
-				ChangePostValue( edtCAEUtilizadoNro_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A152CAEUtilizadoNro), 7, 0, ",", ""))) ;
+				ChangePostValue( edtCAEUtilizadoNro_Internalname, StringUtil.LTrim( StringUtil.NToC( A152CAEUtilizadoNro, 7, 0, ",", ""))) ;
 				ChangePostValue( edtCAEUtilizadoEstado_Internalname, StringUtil.RTrim( A153CAEUtilizadoEstado)) ;
 				ChangePostValue( chkCAEUtilizadoSincronizado_Internalname, StringUtil.BoolToStr( A413CAEUtilizadoSincronizado)) ;
 				ChangePostValue( edtCAEUtilizadoTerminal_Internalname, StringUtil.RTrim( A541CAEUtilizadoTerminal)) ;
 				ChangePostValue( "ZT_Z151CAEUtilizadoFecha_"+sGXsfl_143_idx, context.localUtil.DToC( Z151CAEUtilizadoFecha, 0, "/")) ;
-				ChangePostValue( "ZT_Z152CAEUtilizadoNro_"+sGXsfl_143_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z152CAEUtilizadoNro), 7, 0, ",", ""))) ;
+				ChangePostValue( "ZT_Z152CAEUtilizadoNro_"+sGXsfl_143_idx, StringUtil.LTrim( StringUtil.NToC( Z152CAEUtilizadoNro, 7, 0, ",", ""))) ;
 				ChangePostValue( "ZT_Z153CAEUtilizadoEstado_"+sGXsfl_143_idx, StringUtil.RTrim( Z153CAEUtilizadoEstado)) ;
 				ChangePostValue( "ZT_Z413CAEUtilizadoSincronizado_"+sGXsfl_143_idx, StringUtil.BoolToStr( Z413CAEUtilizadoSincronizado)) ;
 				ChangePostValue( "ZT_Z541CAEUtilizadoTerminal_"+sGXsfl_143_idx, StringUtil.RTrim( Z541CAEUtilizadoTerminal)) ;
-				ChangePostValue( "nRcdDeleted_39_"+sGXsfl_143_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_39), 4, 0, ",", ""))) ;
-				ChangePostValue( "nRcdExists_39_"+sGXsfl_143_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_39), 4, 0, ",", ""))) ;
-				ChangePostValue( "nIsMod_39_"+sGXsfl_143_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_39), 4, 0, ",", ""))) ;
+				ChangePostValue( "nRcdDeleted_39_"+sGXsfl_143_idx, StringUtil.LTrim( StringUtil.NToC( nRcdDeleted_39, 4, 0, ",", ""))) ;
+				ChangePostValue( "nRcdExists_39_"+sGXsfl_143_idx, StringUtil.LTrim( StringUtil.NToC( nRcdExists_39, 4, 0, ",", ""))) ;
+				ChangePostValue( "nIsMod_39_"+sGXsfl_143_idx, StringUtil.LTrim( StringUtil.NToC( nIsMod_39, 4, 0, ",", ""))) ;
 				if ( nIsMod_39 != 0 )
 				{
-					ChangePostValue( "CAEUTILIZADOFECHA_"+sGXsfl_143_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCAEUtilizadoFecha_Enabled), 5, 0, ".", ""))) ;
-					ChangePostValue( "CAEUTILIZADONRO_"+sGXsfl_143_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCAEUtilizadoNro_Enabled), 5, 0, ".", ""))) ;
-					ChangePostValue( "CAEUTILIZADOESTADO_"+sGXsfl_143_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCAEUtilizadoEstado_Enabled), 5, 0, ".", ""))) ;
-					ChangePostValue( "CAEUTILIZADOSINCRONIZADO_"+sGXsfl_143_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(chkCAEUtilizadoSincronizado.Enabled), 5, 0, ".", ""))) ;
-					ChangePostValue( "CAEUTILIZADOTERMINAL_"+sGXsfl_143_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCAEUtilizadoTerminal_Enabled), 5, 0, ".", ""))) ;
+					ChangePostValue( "CAEUTILIZADOFECHA_"+sGXsfl_143_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtCAEUtilizadoFecha_Enabled, 5, 0, ".", ""))) ;
+					ChangePostValue( "CAEUTILIZADONRO_"+sGXsfl_143_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtCAEUtilizadoNro_Enabled, 5, 0, ".", ""))) ;
+					ChangePostValue( "CAEUTILIZADOESTADO_"+sGXsfl_143_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtCAEUtilizadoEstado_Enabled, 5, 0, ".", ""))) ;
+					ChangePostValue( "CAEUTILIZADOSINCRONIZADO_"+sGXsfl_143_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( chkCAEUtilizadoSincronizado.Enabled, 5, 0, ".", ""))) ;
+					ChangePostValue( "CAEUTILIZADOTERMINAL_"+sGXsfl_143_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtCAEUtilizadoTerminal_Enabled, 5, 0, ".", ""))) ;
 				}
 			}
 			InitAll0339( ) ;
@@ -297,15 +297,15 @@ namespace GeneXus.Programs {
 			{
 				RcdFound18 = 1;
 				A1EmpresaId = T000318_A1EmpresaId[0];
-				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1EmpresaId", StringUtil.LTrim( StringUtil.Str( (decimal)(A1EmpresaId), 18, 0)));
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1EmpresaId", StringUtil.LTrim( StringUtil.Str( A1EmpresaId, 18, 0)));
 				A141CAERucE = T000318_A141CAERucE[0];
-				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A141CAERucE", StringUtil.LTrim( StringUtil.Str( (decimal)(A141CAERucE), 12, 0)));
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A141CAERucE", StringUtil.LTrim( StringUtil.Str( A141CAERucE, 12, 0)));
 				A142CAETCFE = T000318_A142CAETCFE[0];
-				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A142CAETCFE", StringUtil.LTrim( StringUtil.Str( (decimal)(A142CAETCFE), 3, 0)));
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A142CAETCFE", StringUtil.LTrim( StringUtil.Str( A142CAETCFE, 3, 0)));
 				A143CAESerie = T000318_A143CAESerie[0];
 				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A143CAESerie", A143CAESerie);
 				A144CAEDNro = T000318_A144CAEDNro[0];
-				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A144CAEDNro", StringUtil.LTrim( StringUtil.Str( (decimal)(A144CAEDNro), 7, 0)));
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A144CAEDNro", StringUtil.LTrim( StringUtil.Str( A144CAEDNro, 7, 0)));
 			}
 		}
 
@@ -322,15 +322,15 @@ namespace GeneXus.Programs {
 			{
 				RcdFound18 = 1;
 				A1EmpresaId = T000318_A1EmpresaId[0];
-				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1EmpresaId", StringUtil.LTrim( StringUtil.Str( (decimal)(A1EmpresaId), 18, 0)));
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1EmpresaId", StringUtil.LTrim( StringUtil.Str( A1EmpresaId, 18, 0)));
 				A141CAERucE = T000318_A141CAERucE[0];
-				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A141CAERucE", StringUtil.LTrim( StringUtil.Str( (decimal)(A141CAERucE), 12, 0)));
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A141CAERucE", StringUtil.LTrim( StringUtil.Str( A141CAERucE, 12, 0)));
 				A142CAETCFE = T000318_A142CAETCFE[0];
-				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A142CAETCFE", StringUtil.LTrim( StringUtil.Str( (decimal)(A142CAETCFE), 3, 0)));
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A142CAETCFE", StringUtil.LTrim( StringUtil.Str( A142CAETCFE, 3, 0)));
 				A143CAESerie = T000318_A143CAESerie[0];
 				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A143CAESerie", A143CAESerie);
 				A144CAEDNro = T000318_A144CAEDNro[0];
-				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A144CAEDNro", StringUtil.LTrim( StringUtil.Str( (decimal)(A144CAEDNro), 7, 0)));
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A144CAEDNro", StringUtil.LTrim( StringUtil.Str( A144CAEDNro, 7, 0)));
 			}
 		}
 
@@ -376,41 +376,41 @@ namespace GeneXus.Programs {
 		protected  void DisableAttributes0318( )
 		{
 			edtEmpresaId_Enabled = 0;
-			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtEmpresaId_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtEmpresaId_Enabled), 5, 0)));
+			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtEmpresaId_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtEmpresaId_Enabled, 5, 0)));
 			edtCAERucE_Enabled = 0;
-			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtCAERucE_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtCAERucE_Enabled), 5, 0)));
+			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtCAERucE_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtCAERucE_Enabled, 5, 0)));
 			cmbCAETCFE.Enabled = 0;
-			context.httpAjaxContext.ajax_rsp_assign_prop("", false, cmbCAETCFE_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(cmbCAETCFE.Enabled), 5, 0)));
+			context.httpAjaxContext.ajax_rsp_assign_prop("", false, cmbCAETCFE_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( cmbCAETCFE.Enabled, 5, 0)));
 			edtCAESerie_Enabled = 0;
-			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtCAESerie_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtCAESerie_Enabled), 5, 0)));
+			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtCAESerie_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtCAESerie_Enabled, 5, 0)));
 			edtCAEDNro_Enabled = 0;
-			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtCAEDNro_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtCAEDNro_Enabled), 5, 0)));
+			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtCAEDNro_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtCAEDNro_Enabled, 5, 0)));
 			edtCAEHNro_Enabled = 0;
-			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtCAEHNro_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtCAEHNro_Enabled), 5, 0)));
+			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtCAEHNro_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtCAEHNro_Enabled, 5, 0)));
 			edtCAENA_Enabled = 0;
-			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtCAENA_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtCAENA_Enabled), 5, 0)));
+			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtCAENA_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtCAENA_Enabled, 5, 0)));
 			edtCAEFA_Enabled = 0;
-			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtCAEFA_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtCAEFA_Enabled), 5, 0)));
+			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtCAEFA_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtCAEFA_Enabled, 5, 0)));
 			edtCAEFVD_Enabled = 0;
-			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtCAEFVD_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtCAEFVD_Enabled), 5, 0)));
+			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtCAEFVD_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtCAEFVD_Enabled, 5, 0)));
 			edtCAEUAS_Enabled = 0;
-			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtCAEUAS_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtCAEUAS_Enabled), 5, 0)));
+			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtCAEUAS_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtCAEUAS_Enabled, 5, 0)));
 			edtCAEEstado_Enabled = 0;
-			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtCAEEstado_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtCAEEstado_Enabled), 5, 0)));
+			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtCAEEstado_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtCAEEstado_Enabled, 5, 0)));
 			edtCAEAvisoVencido_Enabled = 0;
-			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtCAEAvisoVencido_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtCAEAvisoVencido_Enabled), 5, 0)));
+			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtCAEAvisoVencido_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtCAEAvisoVencido_Enabled, 5, 0)));
 			edtCAEProximoVencimiento_Enabled = 0;
-			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtCAEProximoVencimiento_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtCAEProximoVencimiento_Enabled), 5, 0)));
+			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtCAEProximoVencimiento_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtCAEProximoVencimiento_Enabled, 5, 0)));
 			edtCAEFinalizandoNumerador_Enabled = 0;
-			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtCAEFinalizandoNumerador_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtCAEFinalizandoNumerador_Enabled), 5, 0)));
+			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtCAEFinalizandoNumerador_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtCAEFinalizandoNumerador_Enabled, 5, 0)));
 			chkCAESincronizado.Enabled = 0;
-			context.httpAjaxContext.ajax_rsp_assign_prop("", false, chkCAESincronizado_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(chkCAESincronizado.Enabled), 5, 0)));
+			context.httpAjaxContext.ajax_rsp_assign_prop("", false, chkCAESincronizado_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( chkCAESincronizado.Enabled, 5, 0)));
 			edtCAESCAEEspecial_Enabled = 0;
-			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtCAESCAEEspecial_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtCAESCAEEspecial_Enabled), 5, 0)));
+			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtCAESCAEEspecial_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtCAESCAEEspecial_Enabled, 5, 0)));
 			edtCAESCausalCAEEsp_Enabled = 0;
-			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtCAESCausalCAEEsp_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtCAESCausalCAEEsp_Enabled), 5, 0)));
+			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtCAESCausalCAEEsp_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtCAESCausalCAEEsp_Enabled, 5, 0)));
 			cmbCAEFmaPago.Enabled = 0;
-			context.httpAjaxContext.ajax_rsp_assign_prop("", false, cmbCAEFmaPago_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(cmbCAEFmaPago.Enabled), 5, 0)));
+			context.httpAjaxContext.ajax_rsp_assign_prop("", false, cmbCAEFmaPago_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( cmbCAEFmaPago.Enabled, 5, 0)));
 		}
 
 		/// <summary>

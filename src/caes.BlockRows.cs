@@ -240,7 +240,6 @@ namespace GeneXus.Programs
          }
          // An unchecked box ends with the null indicator set, so false is kept as null.
          A412CAEInstalacionSincronizado = StringUtil.StrToBool( cgiGet( chkCAEInstalacionSincronizado_Internalname));
-         n412CAEInstalacionSincronizado = false;
          n412CAEInstalacionSincronizado = !A412CAEInstalacionSincronizado;
          // The Z values are the ones sent when the row was rendered. They are read back so current
          // and original values can be compared to detect changes.

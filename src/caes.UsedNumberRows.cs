@@ -218,15 +218,13 @@ namespace GeneXus.Programs {
 			}
 			A153CAEUtilizadoEstado = cgiGet( edtCAEUtilizadoEstado_Internalname);
 			A413CAEUtilizadoSincronizado = StringUtil.StrToBool( cgiGet( chkCAEUtilizadoSincronizado_Internalname));
-			n413CAEUtilizadoSincronizado = false;
 			// The checkbox value is never stored as null-false: an unchecked box is kept as null,
 			// a checked one as not null, so false and null cannot be told apart after a postback.
-			n413CAEUtilizadoSincronizado = (A413CAEUtilizadoSincronizado ? false : true);
+			n413CAEUtilizadoSincronizado = !A413CAEUtilizadoSincronizado;
 			A541CAEUtilizadoTerminal = cgiGet( edtCAEUtilizadoTerminal_Internalname);
-			n541CAEUtilizadoTerminal = false;
 			// A terminal that is empty or only blanks is stored as null; trailing blanks are
 			// trimmed before the test, so "   " counts as empty.
-			n541CAEUtilizadoTerminal = (String.IsNullOrEmpty(StringUtil.RTrim( A541CAEUtilizadoTerminal)) ? true : false);
+			n541CAEUtilizadoTerminal = String.IsNullOrEmpty(StringUtil.RTrim( A541CAEUtilizadoTerminal));
 			// The Z values are the row as it was when rendered; comparing them with the A values
 			// tells which rows changed.
 			GXCCtl = "Z151CAEUtilizadoFecha_" + sGXsfl_143_idx;
@@ -240,12 +238,12 @@ namespace GeneXus.Programs {
 			// This recomputes the null flag from the current value (A413), not from the original
 			// Z413 just read, so the original's own null state is not carried across the round
 			// trip.
-			n413CAEUtilizadoSincronizado = (A413CAEUtilizadoSincronizado ? false : true);
+			n413CAEUtilizadoSincronizado = !A413CAEUtilizadoSincronizado;
 			GXCCtl = "Z541CAEUtilizadoTerminal_" + sGXsfl_143_idx;
 			Z541CAEUtilizadoTerminal = cgiGet( GXCCtl);
 			// Like the line above, this null flag follows the current terminal A541, not the
 			// original Z541.
-			n541CAEUtilizadoTerminal = (String.IsNullOrEmpty(StringUtil.RTrim( A541CAEUtilizadoTerminal)) ? true : false);
+			n541CAEUtilizadoTerminal = String.IsNullOrEmpty(StringUtil.RTrim( A541CAEUtilizadoTerminal));
 			// Row state flags (deleted, exists, modified) are restored so the row is processed as
 			// it was left, not as a new record.
 			GXCCtl = "nRcdDeleted_39_" + sGXsfl_143_idx;
